@@ -96,6 +96,50 @@ namespace VITAMINDECODERLib
     }
     
     /// <summary>
+    /// The managed form of _IVitaminCtrlEvents: one event for each of its methods. It is a
+    /// ComImport interface with a GUID of its own, so the runtime reaches the event accessors of
+    /// VitaminCtrlClass through the control like its methods.
+    /// </summary>
+    [ComImportAttribute()]
+    [GuidAttribute("5D0C8E3A-41F6-4B0E-9C2D-7A4E1B6F3C58")]
+    public interface _IVitaminCtrlEvents_Event
+    {
+        
+        event _IVitaminCtrlEvents_OnClickEventHandler OnClick;
+        
+        event _IVitaminCtrlEvents_OnConnectionBrokenEventHandler OnConnectionBroken;
+        
+        event _IVitaminCtrlEvents_OnNewAudioPieceEventHandler OnNewAudioPiece;
+        
+        event _IVitaminCtrlEvents_OnConnectionOKEventHandler OnConnectionOK;
+        
+        event _IVitaminCtrlEvents_OnRecordStatusEventHandler OnRecordStatus;
+        
+        event _IVitaminCtrlEvents_OnMDAlertEventHandler OnMDAlert;
+        
+        event _IVitaminCtrlEvents_OnNewVideoEventHandler OnNewVideo;
+        
+        event _IVitaminCtrlEvents_OnNewPacketEventHandler OnNewPacket;
+        
+        event _IVitaminCtrlEvents_OnAVIStatusEventHandler OnAVIStatus;
+        
+        event _IVitaminCtrlEvents_OnServerModelTypeEventHandler OnServerModelType;
+        
+        event _IVitaminCtrlEvents_OnDIDOAlertEventHandler OnDIDOAlert;
+    }
+    
+    /// <summary>
+    /// The coclass interface: IVitaminCtrl with the events, so new VitaminCtrl() creates a
+    /// VitaminCtrlClass.
+    /// </summary>
+    [ComImportAttribute()]
+    [GuidAttribute("000D2C68-B46B-461C-B5EC-83AC5202FE2C")]
+    [CoClassAttribute(typeof(VitaminCtrlClass))]
+    public interface VitaminCtrl : IVitaminCtrl, _IVitaminCtrlEvents_Event
+    {
+    }
+    
+    /// <summary>
     /// ComSourceInterfaces takes a list of full interface names separated by NUL and ending with a
     /// double NUL. The name must match _IVitaminCtrlEvents exactly, or no event can be hooked.
     /// </summary>
@@ -348,5 +392,38 @@ namespace VITAMINDECODERLib
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(63)]
         public virtual extern int SendCameraCommandMap([InAttribute()] int lX, [InAttribute()] int lY);
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event _IVitaminCtrlEvents_OnClickEventHandler OnClick;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event _IVitaminCtrlEvents_OnConnectionBrokenEventHandler OnConnectionBroken;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event _IVitaminCtrlEvents_OnNewAudioPieceEventHandler OnNewAudioPiece;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event _IVitaminCtrlEvents_OnConnectionOKEventHandler OnConnectionOK;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event _IVitaminCtrlEvents_OnRecordStatusEventHandler OnRecordStatus;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event _IVitaminCtrlEvents_OnMDAlertEventHandler OnMDAlert;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event _IVitaminCtrlEvents_OnNewVideoEventHandler OnNewVideo;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event _IVitaminCtrlEvents_OnNewPacketEventHandler OnNewPacket;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event _IVitaminCtrlEvents_OnAVIStatusEventHandler OnAVIStatus;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event _IVitaminCtrlEvents_OnServerModelTypeEventHandler OnServerModelType;
+        
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event _IVitaminCtrlEvents_OnDIDOAlertEventHandler OnDIDOAlert;
     }
 }
